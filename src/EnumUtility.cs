@@ -91,6 +91,19 @@ namespace Utility
             return IL2CPP.PointerToValueGeneric<T>(intPtr, false, true);
         }
         [CallerCount(0)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 907160, XrefRangeEnd = 907177, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+        public unsafe static T NoToType<T>(int targetNo) where T : new()
+        {
+            IntPtr exc = default;
+            // The int argument is passed by its address, which the slot holds.
+            void* stackPtr = stackalloc byte[8];
+            IntPtr* ptrForArg = (IntPtr*)stackPtr;
+            *ptrForArg = (IntPtr)(&targetNo);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_NoToType_Public_Static_T_Int32_0<T>.Pointer, IntPtr.Zero, (void**)ptrForArg, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return IL2CPP.PointerToValueGeneric<T>(intPtr, false, true);
+        }
+        [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 907177, XrefRangeEnd = 907211, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe static bool ContainsKey<T>(string tagetKey) where T : new()
         {

@@ -1,0 +1,52 @@
+// Stand-in for the game's native Utility code in ST.Utility.dll (see ../README.md): one class per
+// native class, each method marked with its method token.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace Native
+{
+    [AttributeUsage(AttributeTargets.Method)]
+    internal sealed class TokenAttribute : Attribute
+    {
+        public TokenAttribute(int token) => Token = token;
+
+        public int Token { get; }
+    }
+}
+
+namespace Native.Utility
+{
+    /// <summary>Works over T's values in their declared order.</summary>
+    internal static class EnumUtility
+    {
+        [Token(100663298)]
+        public static int GetTypeNum<T>() where T : struct, Enum => Enum.GetValues<T>().Length;
+
+        [Token(100663299)]
+        public static T GetRandom<T>() where T : struct, Enum
+        {
+            var values = Enum.GetValues<T>();
+            return values[Random.Shared.Next(values.Length)];
+        }
+
+        [Token(100663300)]
+        public static List<T> GetAllInList<T>() where T : struct, Enum => new List<T>(Enum.GetValues<T>());
+
+        [Token(100663301)]
+        public static T KeyToType<T>(string targetKey) where T : struct, Enum => Enum.Parse<T>(targetKey);
+
+        [Token(100663302)]
+        public static T NoToType<T>(int targetNo) where T : struct, Enum => (T)Enum.ToObject(typeof(T), targetNo);
+
+        [Token(100663303)]
+        public static bool ContainsKey<T>(string targetKey) where T : struct, Enum => Enum.GetNames<T>().Contains(targetKey);
+
+        [Token(100663304)]
+        public static void ExcuteActionInAllValue<T>(Action<T> action) where T : struct, Enum
+        {
+            foreach (var value in Enum.GetValues<T>())
+                action(value);
+        }
+    }
+}
