@@ -67,4 +67,18 @@ namespace Il2CppSystem.Collections.Generic
 
         public T this[int index] => Native[index];
     }
+
+    /// <summary>Made new and empty, over a native dictionary of its own.</summary>
+    public class Dictionary<TKey, TValue> : Object
+    {
+        public Dictionary() : base(IL2CPP.Handle(new System.Collections.Generic.Dictionary<TKey, TValue>()))
+        {
+        }
+
+        private System.Collections.Generic.Dictionary<TKey, TValue> Native => (System.Collections.Generic.Dictionary<TKey, TValue>)IL2CPP.Target(Pointer);
+
+        public int Count => Native.Count;
+
+        public TValue this[TKey key] => Native[key];
+    }
 }

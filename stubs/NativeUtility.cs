@@ -17,6 +17,12 @@ namespace Native
 
 namespace Native.Utility
 {
+    internal static class DictionaryExtensions
+    {
+        [Token(100663297)]
+        public static void AddOrReplace<TKey, TValue>(Dictionary<TKey, TValue> dictionary, TKey key, TValue value) => dictionary[key] = value;
+    }
+
     /// <summary>Works over T's values in their declared order.</summary>
     internal static class EnumUtility
     {
