@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using UnityEngine;
 
 namespace Native
 {
@@ -54,5 +55,24 @@ namespace Native.Utility
             foreach (var value in Enum.GetValues<T>())
                 action(value);
         }
+    }
+}
+
+namespace Native.Utility
+{
+    /// <summary>The rotations turn 90 degrees about the y axis, seen from above.</summary>
+    internal static class VectorUtility
+    {
+        [Token(100663305)]
+        public static Vector2 ToVector2(Vector3 vector) => new Vector2(vector.x, vector.y);
+
+        [Token(100663306)]
+        public static Vector3 ToVector3(Vector2 vector) => new Vector3(vector.x, vector.y, 0);
+
+        [Token(100663307)]
+        public static Vector3 RotateRight(Vector3 vector) => new Vector3(vector.z, vector.y, -vector.x);
+
+        [Token(100663308)]
+        public static Vector3 RotateLeft(Vector3 vector) => new Vector3(-vector.z, vector.y, vector.x);
     }
 }
