@@ -14,6 +14,40 @@ namespace Utility
     {
         private static readonly IntPtr NativeMethodInfoPtr_ConvertToCameraPosition_Public_Static_Vector2_Vector3_Camera_Camera_RectTransform_0;
         private static readonly IntPtr NativeMethodInfoPtr_ConvertToCameraPosition_Public_Static_Vector2_Vector3_Camera_0;
+        /// <summary>
+        /// The position's place on the canvas: its screen point through worldCamera, less the
+        /// canvas's screen point through uiCamera.
+        /// </summary>
+        [CallerCount(0)]
+        public unsafe static Vector2 ConvertToCameraPosition(Vector3 position, Camera worldCamera, Camera uiCamera, RectTransform canvasRect)
+        {
+            IntPtr exc = default;
+            // Four 8-byte slots: the vector's address, then the cameras' and the rect's pointers.
+            void* stackPtr = stackalloc byte[32];
+            IntPtr* ptrForArg = (IntPtr*)stackPtr;
+            *ptrForArg = (IntPtr)(&position);
+            ptrForArg[1] = IL2CPP.Il2CppObjectBaseToPtr(worldCamera);
+            ptrForArg[2] = IL2CPP.Il2CppObjectBaseToPtr(uiCamera);
+            ptrForArg[3] = IL2CPP.Il2CppObjectBaseToPtr(canvasRect);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WorldPositionUtility.NativeMethodInfoPtr_ConvertToCameraPosition_Public_Static_Vector2_Vector3_Camera_Camera_RectTransform_0, IntPtr.Zero, (void**)ptrForArg, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(Vector2*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+        }
+        /// <summary>
+        /// The position's screen point through the camera, as a Vector2.
+        /// </summary>
+        [CallerCount(0)]
+        public unsafe static Vector2 ConvertToCameraPosition(Vector3 position, Camera camera)
+        {
+            IntPtr exc = default;
+            void* stackPtr = stackalloc byte[16];
+            IntPtr* ptrForArg = (IntPtr*)stackPtr;
+            *ptrForArg = (IntPtr)(&position);
+            ptrForArg[1] = IL2CPP.Il2CppObjectBaseToPtr(camera);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WorldPositionUtility.NativeMethodInfoPtr_ConvertToCameraPosition_Public_Static_Vector2_Vector3_Camera_0, IntPtr.Zero, (void**)ptrForArg, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(Vector2*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+        }
         static WorldPositionUtility()
         {
             // The class pointer must be stored before the token lookups below, because they

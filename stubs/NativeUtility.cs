@@ -76,3 +76,25 @@ namespace Native.Utility
         public static Vector3 RotateLeft(Vector3 vector) => new Vector3(-vector.z, vector.y, vector.x);
     }
 }
+
+namespace Native.Utility
+{
+    internal static class WorldPositionUtility
+    {
+        /// <summary>The position's place on the canvas that canvasRect stands for, as uiCamera sees it.</summary>
+        [Token(100663309)]
+        public static Vector2 ConvertToCameraPosition(Vector3 position, Camera worldCamera, Camera uiCamera, RectTransform canvasRect)
+        {
+            var point = worldCamera.WorldToScreenPoint(position);
+            var canvas = uiCamera.WorldToScreenPoint(canvasRect.Position);
+            return new Vector2(point.x - canvas.x, point.y - canvas.y);
+        }
+
+        [Token(100663310)]
+        public static Vector2 ConvertToCameraPosition(Vector3 position, Camera camera)
+        {
+            var point = camera.WorldToScreenPoint(position);
+            return new Vector2(point.x, point.y);
+        }
+    }
+}
