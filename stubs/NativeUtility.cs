@@ -56,10 +56,7 @@ namespace Native.Utility
                 action(value);
         }
     }
-}
 
-namespace Native.Utility
-{
     /// <summary>The rotations turn 90 degrees about the y axis, seen from above.</summary>
     internal static class VectorUtility
     {
@@ -75,10 +72,7 @@ namespace Native.Utility
         [Token(100663308)]
         public static Vector3 RotateLeft(Vector3 vector) => new Vector3(-vector.z, vector.y, vector.x);
     }
-}
 
-namespace Native.Utility
-{
     internal static class WorldPositionUtility
     {
         /// <summary>The position's place on the canvas that canvasRect stands for, as uiCamera sees it.</summary>
