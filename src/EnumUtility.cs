@@ -59,7 +59,6 @@ namespace Utility
             void** args = null;
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetAllInList_Public_Static_List_1_T_0<T>.Pointer, IntPtr.Zero, args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr intPtr2 = intPtr;
             List<T> result;
             // A null native list comes back as null rather than as an empty wrapper, so callers
             // must check for null.
@@ -70,7 +69,7 @@ namespace Utility
             else
             {
                 // The wrapper shares the native list; it does not copy its elements.
-                result = new List<T>(intPtr2);
+                result = new List<T>(intPtr);
             }
             return result;
         }
