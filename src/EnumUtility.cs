@@ -37,7 +37,7 @@ namespace Utility
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native call returns a boxed int. Unboxing gives the address of the value, which
             // is read directly.
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 907097, XrefRangeEnd = 907104, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -114,7 +114,7 @@ namespace Utility
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ContainsKey_Public_Static_Boolean_String_0<T>.Pointer, IntPtr.Zero, (void**)ptrForArg, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The boolean result comes back boxed and is read through the unboxed address.
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 907211, XrefRangeEnd = 907248, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

@@ -27,7 +27,7 @@ namespace Utility
             *ptrForArg = (IntPtr)(&vector);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(VectorUtility.NativeMethodInfoPtr_ToVector2_Public_Static_Vector2_Vector3_0, IntPtr.Zero, (void**)ptrForArg, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(Vector2*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(Vector2*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
         [CallerCount(0)]
         public unsafe static Vector3 ToVector3(Vector2 vector)
@@ -38,7 +38,7 @@ namespace Utility
             *ptrForArg = (IntPtr)(&vector);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(VectorUtility.NativeMethodInfoPtr_ToVector3_Public_Static_Vector3_Vector2_0, IntPtr.Zero, (void**)ptrForArg, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(Vector3*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
         [CallerCount(0)]
         public unsafe static Vector3 RotateRight(Vector3 vector)
@@ -49,7 +49,7 @@ namespace Utility
             *ptrForArg = (IntPtr)(&vector);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(VectorUtility.NativeMethodInfoPtr_RotateRight_Public_Static_Vector3_Vector3_0, IntPtr.Zero, (void**)ptrForArg, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(Vector3*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
         [CallerCount(0)]
         public unsafe static Vector3 RotateLeft(Vector3 vector)
@@ -60,7 +60,7 @@ namespace Utility
             *ptrForArg = (IntPtr)(&vector);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(VectorUtility.NativeMethodInfoPtr_RotateLeft_Public_Static_Vector3_Vector3_0, IntPtr.Zero, (void**)ptrForArg, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(Vector3*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
         /// <summary>
         /// A static class can't be a type argument, so the native class pointer is held in a local.

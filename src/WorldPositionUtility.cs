@@ -31,7 +31,7 @@ namespace Utility
             ptrForArg[3] = IL2CPP.Il2CppObjectBaseToPtr(canvasRect);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WorldPositionUtility.NativeMethodInfoPtr_ConvertToCameraPosition_Public_Static_Vector2_Vector3_Camera_Camera_RectTransform_0, IntPtr.Zero, (void**)ptrForArg, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(Vector2*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(Vector2*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
         /// <summary>
         /// The position's screen point through the camera, as a Vector2.
@@ -46,7 +46,7 @@ namespace Utility
             ptrForArg[1] = IL2CPP.Il2CppObjectBaseToPtr(camera);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WorldPositionUtility.NativeMethodInfoPtr_ConvertToCameraPosition_Public_Static_Vector2_Vector3_Camera_0, IntPtr.Zero, (void**)ptrForArg, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(Vector2*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(Vector2*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
         static WorldPositionUtility()
         {
