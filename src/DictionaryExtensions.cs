@@ -26,8 +26,7 @@ namespace Utility
             IntPtr exc = default;
             // Three 8-byte slots: the dictionary's pointer, then the key and the value. A value type
             // is passed by its address, a string as a native string, a wrapper by its pointer.
-            void* stackPtr = stackalloc byte[24];
-            IntPtr* ptrForArg = (IntPtr*)stackPtr;
+            IntPtr* ptrForArg = stackalloc IntPtr[3];
             *ptrForArg = IL2CPP.Il2CppObjectBaseToPtr(dictionary);
             ptrForArg[1] = typeof(TKey).IsValueType ? (IntPtr)Unsafe.AsPointer(ref key) : key is string ? IL2CPP.ManagedStringToIl2Cpp(key as string) : IL2CPP.Il2CppObjectBaseToPtr(key as Il2CppObjectBase);
             ptrForArg[2] = typeof(TValue).IsValueType ? (IntPtr)Unsafe.AsPointer(ref value) : value is string ? IL2CPP.ManagedStringToIl2Cpp(value as string) : IL2CPP.Il2CppObjectBaseToPtr(value as Il2CppObjectBase);

@@ -80,8 +80,7 @@ namespace Utility
             IntPtr exc = default;
             // One 8-byte slot holds the single pointer argument. The call's argument array points
             // at this slot.
-            void* stackPtr = stackalloc byte[8];
-            IntPtr* ptrForArg = (IntPtr*)stackPtr;
+            IntPtr* ptrForArg = stackalloc IntPtr[1];
             *ptrForArg = IL2CPP.ManagedStringToIl2Cpp(targetKey);
             // The lookup by name happens on the native side, and a failed lookup surfaces through
             // the exception check below.
@@ -95,8 +94,7 @@ namespace Utility
         {
             IntPtr exc = default;
             // The int argument is passed by its address, which the slot holds.
-            void* stackPtr = stackalloc byte[8];
-            IntPtr* ptrForArg = (IntPtr*)stackPtr;
+            IntPtr* ptrForArg = stackalloc IntPtr[1];
             *ptrForArg = (IntPtr)(&targetNo);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_NoToType_Public_Static_T_Int32_0<T>.Pointer, IntPtr.Zero, (void**)ptrForArg, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -107,8 +105,7 @@ namespace Utility
         public unsafe static bool ContainsKey<T>(string tagetKey) where T : new()
         {
             IntPtr exc = default;
-            void* stackPtr = stackalloc byte[8];
-            IntPtr* ptrForArg = (IntPtr*)stackPtr;
+            IntPtr* ptrForArg = stackalloc IntPtr[1];
             *ptrForArg = IL2CPP.ManagedStringToIl2Cpp(tagetKey);
             // The method pointer for this T is resolved on first use; later calls reuse it.
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ContainsKey_Public_Static_Boolean_String_0<T>.Pointer, IntPtr.Zero, (void**)ptrForArg, ref exc);
@@ -121,8 +118,7 @@ namespace Utility
         public unsafe static void ExcuteActionInAllValue<T>(Il2CppSystem.Action<T> action) where T : new()
         {
             IntPtr exc = default;
-            void* stackPtr = stackalloc byte[8];
-            IntPtr* ptrForArg = (IntPtr*)stackPtr;
+            IntPtr* ptrForArg = stackalloc IntPtr[1];
             *ptrForArg = IL2CPP.Il2CppObjectBaseToPtr(action);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExcuteActionInAllValue_Public_Static_Void_Action_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptrForArg, ref exc);
             // There is no return value, so only the exception check remains.

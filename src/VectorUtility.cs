@@ -22,8 +22,7 @@ namespace Utility
             IntPtr exc = default;
             // The vector is passed by its address, and the boxed result is read through the unboxed
             // address.
-            void* stackPtr = stackalloc byte[8];
-            IntPtr* ptrForArg = (IntPtr*)stackPtr;
+            IntPtr* ptrForArg = stackalloc IntPtr[1];
             *ptrForArg = (IntPtr)(&vector);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(VectorUtility.NativeMethodInfoPtr_ToVector2_Public_Static_Vector2_Vector3_0, IntPtr.Zero, (void**)ptrForArg, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -33,8 +32,7 @@ namespace Utility
         public unsafe static Vector3 ToVector3(Vector2 vector)
         {
             IntPtr exc = default;
-            void* stackPtr = stackalloc byte[8];
-            IntPtr* ptrForArg = (IntPtr*)stackPtr;
+            IntPtr* ptrForArg = stackalloc IntPtr[1];
             *ptrForArg = (IntPtr)(&vector);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(VectorUtility.NativeMethodInfoPtr_ToVector3_Public_Static_Vector3_Vector2_0, IntPtr.Zero, (void**)ptrForArg, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -44,8 +42,7 @@ namespace Utility
         public unsafe static Vector3 RotateRight(Vector3 vector)
         {
             IntPtr exc = default;
-            void* stackPtr = stackalloc byte[8];
-            IntPtr* ptrForArg = (IntPtr*)stackPtr;
+            IntPtr* ptrForArg = stackalloc IntPtr[1];
             *ptrForArg = (IntPtr)(&vector);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(VectorUtility.NativeMethodInfoPtr_RotateRight_Public_Static_Vector3_Vector3_0, IntPtr.Zero, (void**)ptrForArg, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -55,8 +52,7 @@ namespace Utility
         public unsafe static Vector3 RotateLeft(Vector3 vector)
         {
             IntPtr exc = default;
-            void* stackPtr = stackalloc byte[8];
-            IntPtr* ptrForArg = (IntPtr*)stackPtr;
+            IntPtr* ptrForArg = stackalloc IntPtr[1];
             *ptrForArg = (IntPtr)(&vector);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(VectorUtility.NativeMethodInfoPtr_RotateLeft_Public_Static_Vector3_Vector3_0, IntPtr.Zero, (void**)ptrForArg, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -23,8 +23,7 @@ namespace Utility
         {
             IntPtr exc = default;
             // Four 8-byte slots: the vector's address, then the cameras' and the rect's pointers.
-            void* stackPtr = stackalloc byte[32];
-            IntPtr* ptrForArg = (IntPtr*)stackPtr;
+            IntPtr* ptrForArg = stackalloc IntPtr[4];
             *ptrForArg = (IntPtr)(&position);
             ptrForArg[1] = IL2CPP.Il2CppObjectBaseToPtr(worldCamera);
             ptrForArg[2] = IL2CPP.Il2CppObjectBaseToPtr(uiCamera);
@@ -40,8 +39,7 @@ namespace Utility
         public unsafe static Vector2 ConvertToCameraPosition(Vector3 position, Camera camera)
         {
             IntPtr exc = default;
-            void* stackPtr = stackalloc byte[16];
-            IntPtr* ptrForArg = (IntPtr*)stackPtr;
+            IntPtr* ptrForArg = stackalloc IntPtr[2];
             *ptrForArg = (IntPtr)(&position);
             ptrForArg[1] = IL2CPP.Il2CppObjectBaseToPtr(camera);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WorldPositionUtility.NativeMethodInfoPtr_ConvertToCameraPosition_Public_Static_Vector2_Vector3_Camera_0, IntPtr.Zero, (void**)ptrForArg, ref exc);
