@@ -30,7 +30,7 @@ namespace Utility
             *ptrForArg = IL2CPP.Il2CppObjectBaseToPtr(dictionary);
             ptrForArg[1] = typeof(TKey).IsValueType ? (IntPtr)Unsafe.AsPointer(ref key) : key is string ? IL2CPP.ManagedStringToIl2Cpp(key as string) : IL2CPP.Il2CppObjectBaseToPtr(key as Il2CppObjectBase);
             ptrForArg[2] = typeof(TValue).IsValueType ? (IntPtr)Unsafe.AsPointer(ref value) : value is string ? IL2CPP.ManagedStringToIl2Cpp(value as string) : IL2CPP.Il2CppObjectBaseToPtr(value as Il2CppObjectBase);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_AddOrReplace_Public_Static_Void_Dictionary_2_TKey_TValue_TKey_TValue_0<TKey, TValue>.Pointer, IntPtr.Zero, (void**)ptrForArg, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_AddOrReplace_Public_Static_Void_Dictionary_2_TKey_TValue_TKey_TValue_0<TKey, TValue>.Pointer, IntPtr.Zero, (void**)ptrForArg, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         private sealed class MethodInfoStoreGeneric_AddOrReplace_Public_Static_Void_Dictionary_2_TKey_TValue_TKey_TValue_0<TKey, TValue>

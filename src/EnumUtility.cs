@@ -120,7 +120,7 @@ namespace Utility
             IntPtr exc = default;
             IntPtr* ptrForArg = stackalloc IntPtr[1];
             *ptrForArg = IL2CPP.Il2CppObjectBaseToPtr(action);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExcuteActionInAllValue_Public_Static_Void_Action_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptrForArg, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExcuteActionInAllValue_Public_Static_Void_Action_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptrForArg, ref exc);
             // There is no return value, so only the exception check remains.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
