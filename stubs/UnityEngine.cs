@@ -30,10 +30,7 @@ namespace UnityEngine
             this.z = z;
         }
     }
-}
 
-namespace UnityEngine
-{
     public class Camera : Il2CppObjectBase
     {
         public Camera(Vector3 position, float scale) : base(IL2CPP.Handle(new Native.Camera(position, scale)))
